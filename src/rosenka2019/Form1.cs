@@ -489,7 +489,7 @@ namespace rosenka2019
             csvPath = System.IO.Path.GetDirectoryName(csvPath);
 
             // 絶対パスで、読み込むファイルのパスを指定
-            var strReader = new StreamReader(csvPath + @"\" + Nen + @"data\" + strItem + ".txt", Encoding.GetEncoding("utf-8"));
+            var strReader = new StreamReader(Path.Combine(csvPath, Nen + "data", strItem + ".txt"), Encoding.GetEncoding("utf-8"));
             string[] strRecord;
             while (!strReader.EndOfStream)
             {
