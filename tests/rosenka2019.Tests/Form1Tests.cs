@@ -43,17 +43,17 @@ namespace rosenka2019.Tests
             form.ComboBox2.SelectedItem = prefecture;
         }
 
-        // ブラウザーの代わりが受け取ったアドレスを、count 件そろうまで待って返す
-        private string[] Opened(int count)
+        // ボタンかリンクを押し、ブラウザーの代わりが受け取ったアドレスを待って返す
+        private string Open(Action click)
         {
-            var lines = new string[0];
-            for (var i = 0; i < 100 && lines.Length < count; i++)
+            var count = File.ReadAllLines(log).Length;
+            click();
+            for (var i = 0; i < 100 && File.ReadAllLines(log).Length == count; i++)
             {
                 Thread.Sleep(100);
-                lines = File.ReadAllLines(log);
             }
 
-            return lines;
+            return File.ReadAllLines(log).Last();
         }
 
         [Fact]
@@ -119,11 +119,6 @@ namespace rosenka2019.Tests
             Choose("平成30年", "東京", "東京都");
             form.ComboBox3.SelectedIndex = 1;
             form.TextBox1.Text = "13001";
-            foreach (var button in PageButtons)
-            {
-                button.PerformClick();
-            }
-
             Assert.Equal(new[]
             {
                 Nta + "pref_frm.htm",
@@ -131,21 +126,16 @@ namespace rosenka2019.Tests
                 Nta + "prices/map/c13101mp.htm",
                 Nta + "ratios/html/c13101rf.htm",
                 Nta + "prices/html/13001f.htm",
-            }, Opened(5));
+            }, PageButtons.Select(button => Open(button.PerformClick)));
         }
 
         [Fact]
         public void ShopButtonsAndLinksOpenTheirPages()
         {
-            form.Button7.PerformClick();
-            form.Button6.PerformClick();
-            form.Button8.PerformClick();
             var onLinkClicked = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (var link in new[] { form.LinkLabel1, form.LinkLabel2, form.LinkLabel3 })
-            {
-                onLinkClicked.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
-            }
-
+            var clicks = new Action[] { form.Button7.PerformClick, form.Button6.PerformClick, form.Button8.PerformClick }
+                .Concat(new[] { form.LinkLabel1, form.LinkLabel2, form.LinkLabel3 }.Select(link => (Action)(() =>
+                    onLinkClicked.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }))));
             Assert.Equal(new[]
             {
                 "https://amzn.to/2Kcbfmb",
@@ -154,7 +144,7 @@ namespace rosenka2019.Tests
                 "http://www.rosenka.nta.go.jp/docs/ref.htm",
                 "https://www.nta.go.jp/taxes/shiraberu/senmonjoho/rosenka/seigohyo/seigo.htm",
                 "http://www.rosenka.nta.go.jp/index.htm",
-            }, Opened(6));
+            }, clicks.Select(Open));
         }
     }
 }
