@@ -589,6 +589,12 @@ namespace rosenka2019
                 Nen = "h26";
             else if (Operators.CompareString(strItem, "平成25年", false) == 0)
                 Nen = "h25";
+
+            // 選んである都道府県の市区町村を、その年度のデータから読み直す
+            if (ComboBox2.SelectedIndex != -1)
+            {
+                ComboBox2_SelectedIndexChanged(sender, e);
+            }
         }
     }
 }

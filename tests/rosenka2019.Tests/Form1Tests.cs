@@ -90,6 +90,11 @@ namespace rosenka2019.Tests
             form.ComboBox3.SelectedIndex = 1;
             Assert.All(PageButtons, button => Assert.True(button.Enabled));
 
+            form.ComboBox4.SelectedItem = "令和元年";
+            Assert.Equal(-1, form.ComboBox3.SelectedIndex);
+            Assert.False(form.Button2.Enabled || form.Button3.Enabled || form.Button4.Enabled);
+            form.ComboBox3.SelectedIndex = 1;
+
             form.ComboBox1.SelectedItem = "札幌";
             Assert.Equal(new[] { "北海道" }, form.ComboBox2.Items.Cast<string>());
             Assert.All(PageButtons, button => Assert.False(button.Enabled));
