@@ -5,7 +5,7 @@ namespace rosenka2019
     public partial class Form1 : System.Windows.Forms.Form
     {
 
-        #region Lab
+        #region Windows フォーム デザイナーで生成されたコード
         // Form は dispose を上書きしてコンポーネント一覧を後始末します。
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
