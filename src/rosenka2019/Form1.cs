@@ -21,7 +21,7 @@ namespace rosenka2019
         // 局集合ページ NO
         internal string Kyoku_No;
         // 都道府県ページ NO
-        internal string Prof_No;
+        internal string Pref_No;
         // 市区町村ページ NO
         internal string City_No;
         // 年度
@@ -55,7 +55,7 @@ namespace rosenka2019
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Prof_No + "/pref_frm.htm");
+            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Pref_No + "/pref_frm.htm");
         }
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -199,283 +199,283 @@ namespace rosenka2019
             {
                 case "北海道":
                     {
-                        Prof_No = "hokkaido";
+                        Pref_No = "hokkaido";
                         break;
                     }
 
                 case "青森県":
                     {
-                        Prof_No = "aomori";
+                        Pref_No = "aomori";
                         break;
                     }
 
                 case "岩手県":
                     {
-                        Prof_No = "iwate";
+                        Pref_No = "iwate";
                         break;
                     }
 
                 case "秋田県":
                     {
-                        Prof_No = "akita";
+                        Pref_No = "akita";
                         break;
                     }
 
                 case "宮城県":
                     {
-                        Prof_No = "miyagi";
+                        Pref_No = "miyagi";
                         break;
                     }
 
                 case "山形県":
                     {
-                        Prof_No = "yamagata";
+                        Pref_No = "yamagata";
                         break;
                     }
 
                 case "福島県":
                     {
-                        Prof_No = "fukusima";
+                        Pref_No = "fukusima";
                         break;
                     }
 
                 case "新潟県":
                     {
-                        Prof_No = "niigata";
+                        Pref_No = "niigata";
                         break;
                     }
 
                 case "茨城県":
                     {
-                        Prof_No = "ibaraki";
+                        Pref_No = "ibaraki";
                         break;
                     }
 
                 case "栃木県":
                     {
-                        Prof_No = "tochigi";
+                        Pref_No = "tochigi";
                         break;
                     }
 
                 case "群馬県":
                     {
-                        Prof_No = "gunma";
+                        Pref_No = "gunma";
                         break;
                     }
 
                 case "埼玉県":
                     {
-                        Prof_No = "saitama";
+                        Pref_No = "saitama";
                         break;
                     }
 
                 case "長野県":
                     {
-                        Prof_No = "nagano";
+                        Pref_No = "nagano";
                         break;
                     }
 
                 case "千葉県":
                     {
-                        Prof_No = "chiba";
+                        Pref_No = "chiba";
                         break;
                     }
 
                 case "東京都":
                     {
-                        Prof_No = "tokyo";
+                        Pref_No = "tokyo";
                         break;
                     }
 
                 case "神奈川県":
                     {
-                        Prof_No = "kanagawa";
+                        Pref_No = "kanagawa";
                         break;
                     }
 
                 case "山梨県":
                     {
-                        Prof_No = "yamanasi";
+                        Pref_No = "yamanasi";
                         break;
                     }
 
                 case "富山県":
                     {
-                        Prof_No = "toyama";
+                        Pref_No = "toyama";
                         break;
                     }
 
                 case "石川県":
                     {
-                        Prof_No = "isikawa";
+                        Pref_No = "isikawa";
                         break;
                     }
 
                 case "福井県":
                     {
-                        Prof_No = "fukui";
+                        Pref_No = "fukui";
                         break;
                     }
 
                 case "静岡県":
                     {
-                        Prof_No = "sizuoka";
+                        Pref_No = "sizuoka";
                         break;
                     }
 
                 case "愛知県":
                     {
-                        Prof_No = "aichi";
+                        Pref_No = "aichi";
                         break;
                     }
 
                 case "岐阜県":
                     {
-                        Prof_No = "gifu";
+                        Pref_No = "gifu";
                         break;
                     }
 
                 case "三重県":
                     {
-                        Prof_No = "mie";
+                        Pref_No = "mie";
                         break;
                     }
 
                 case "滋賀県":
                     {
-                        Prof_No = "siga";
+                        Pref_No = "siga";
                         break;
                     }
 
                 case "京都府":
                     {
-                        Prof_No = "kyoto";
+                        Pref_No = "kyoto";
                         break;
                     }
 
                 case "大阪府":
                     {
-                        Prof_No = "osaka";
+                        Pref_No = "osaka";
                         break;
                     }
 
                 case "兵庫県":
                     {
-                        Prof_No = "hyogo";
+                        Pref_No = "hyogo";
                         break;
                     }
 
                 case "奈良県":
                     {
-                        Prof_No = "nara";
+                        Pref_No = "nara";
                         break;
                     }
 
                 case "和歌山県":
                     {
-                        Prof_No = "wakayama";
+                        Pref_No = "wakayama";
                         break;
                     }
 
                 case "鳥取県":
                     {
-                        Prof_No = "tottori";
+                        Pref_No = "tottori";
                         break;
                     }
 
                 case "岡山県":
                     {
-                        Prof_No = "okayama";
+                        Pref_No = "okayama";
                         break;
                     }
 
                 case "島根県":
                     {
-                        Prof_No = "simane";
+                        Pref_No = "simane";
                         break;
                     }
 
                 case "広島県":
                     {
-                        Prof_No = "hirosima";
+                        Pref_No = "hirosima";
                         break;
                     }
 
                 case "山口県":
                     {
-                        Prof_No = "yamaguti";
+                        Pref_No = "yamaguti";
                         break;
                     }
 
                 case "香川県":
                     {
-                        Prof_No = "kagawa";
+                        Pref_No = "kagawa";
                         break;
                     }
 
                 case "徳島県":
                     {
-                        Prof_No = "tokusima";
+                        Pref_No = "tokusima";
                         break;
                     }
 
                 case "愛媛県":
                     {
-                        Prof_No = "ehime";
+                        Pref_No = "ehime";
                         break;
                     }
 
                 case "高知県":
                     {
-                        Prof_No = "koti";
+                        Pref_No = "koti";
                         break;
                     }
 
                 case "福岡県":
                     {
-                        Prof_No = "fukuoka";
+                        Pref_No = "fukuoka";
                         break;
                     }
 
                 case "佐賀県":
                     {
-                        Prof_No = "saga";
+                        Pref_No = "saga";
                         break;
                     }
 
                 case "長崎県":
                     {
-                        Prof_No = "nagasaki";
+                        Pref_No = "nagasaki";
                         break;
                     }
 
                 case "大分県":
                     {
-                        Prof_No = "oita";
+                        Pref_No = "oita";
                         break;
                     }
 
                 case "熊本県":
                     {
-                        Prof_No = "kumamoto";
+                        Pref_No = "kumamoto";
                         break;
                     }
 
                 case "宮崎県":
                     {
-                        Prof_No = "miyazaki";
+                        Pref_No = "miyazaki";
                         break;
                     }
 
                 case "鹿児島県":
                     {
-                        Prof_No = "kagosima";
+                        Pref_No = "kagosima";
                         break;
                     }
 
                 case "沖縄県":
                     {
-                        Prof_No = "okinawa";
+                        Pref_No = "okinawa";
                         break;
                     }
             }
@@ -509,22 +509,22 @@ namespace rosenka2019
         private void Button5_Click(object sender, EventArgs e)
         {
             Map_No = TextBox1.Text;
-            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Prof_No + "/prices/html/" + Map_No + "f.htm");
+            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Pref_No + "/prices/html/" + Map_No + "f.htm");
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Prof_No + "/prices/" + L_Map_No + "fr.htm");
+            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Pref_No + "/prices/" + L_Map_No + "fr.htm");
         }
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Prof_No + "/prices/map/" + L_Map_No + "mp.htm");
+            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Pref_No + "/prices/map/" + L_Map_No + "mp.htm");
         }
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Prof_No + "/ratios/html/" + L_Map_No + "rf.htm");
+            Process.Start("http://www.rosenka.nta.go.jp/main_" + Nen + "/" + Kyoku_No + "/" + Pref_No + "/ratios/html/" + L_Map_No + "rf.htm");
         }
 
         private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e)

@@ -111,7 +111,7 @@ namespace rosenka2019.Tests
                 {
                     form.ComboBox2.SelectedItem = prefecture;
                     Assert.True(form.ComboBox3.Items.Count > 0, prefecture);
-                    codes.Add(form.Kyoku_No + "/" + form.Prof_No);
+                    codes.Add(form.Kyoku_No + "/" + form.Pref_No);
                 }
             }
 
